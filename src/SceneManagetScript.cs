@@ -33,14 +33,12 @@ public class SceneManagetScript : MonoBehaviour
 
 
 
-        // The car is placed from the saved level before the testing override, so in testing mode
-        // the car start can belong to a different level than the one enabled.
-        CAR.transform.position = Vehiclepos[levelno-1].transform.position;
-        CAR.transform.rotation = Vehiclepos[levelno-1].transform.rotation;
         if (TestingMood)
         {
             levelno = TestingLevelNo;
         }
+        CAR.transform.position = Vehiclepos[levelno-1].transform.position;
+        CAR.transform.rotation = Vehiclepos[levelno-1].transform.rotation;
         // levelno is 1-based; a saved or testing value of 0 or above the array length throws here.
         levels[levelno-1].SetActive(true);
         leveltext.text = "Level " + levelno.ToString();
