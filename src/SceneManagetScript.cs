@@ -43,7 +43,7 @@ public class SceneManagetScript : MonoBehaviour
         levels[levelno-1].SetActive(true);
         leveltext.text = "Level " + levelno.ToString();
         // Only level 1 is played on foot; every other level uses the car.
-        if (levels[0].gameObject.activeInHierarchy)
+        if (levels[0].activeInHierarchy)
         {
             thirdpersoncontrols.SetActive(true);
             carcontrols.SetActive(false);

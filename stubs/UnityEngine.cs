@@ -15,7 +15,6 @@ public class MonoBehaviour : Object { }
 public class GameObject : Object
 {
     public Transform transform = new();
-    public GameObject gameObject => this;
     public bool activeInHierarchy { get; private set; } = true;
     public void SetActive(bool value) { activeInHierarchy = value; }
 }
